@@ -45,10 +45,15 @@ namespace dorlabex.wm.suite.ui.Tests
             }
         }
 
-        /// <summary>Inserts a firmware and returns its id.</summary>
+        /// <summary>Inserts a firmware, created on 1 December 2026 at 9:00, and returns its id.</summary>
         public static Guid InsertFirmware(string name, bool enabled = true)
         {
-            return (Guid)Scalar("INSERT INTO firmwares (name, code, data, is_enabled, created_date) VALUES (@p0, gen_random_uuid(), @p1, @p2, now()) RETURNING id", name, name + ".hex", enabled);
+            return (Guid)Scalar(
+                "INSERT INTO firmwares (name, code, data, is_enabled, created_date) VALUES (@p0, gen_random_uuid(), @p1, @p2, @p3) RETURNING id",
+                name,
+                name + ".hex",
+                enabled,
+                new DateTime(2026, 12, 1, 9, 0, 0));
         }
 
         /// <summary>Inserts a device that carries the given firmware, if any.</summary>
