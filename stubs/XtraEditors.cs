@@ -259,7 +259,7 @@ namespace DevExpress.XtraEditors
                 box.FormBorderStyle = FormBorderStyle.FixedDialog;
                 box.StartPosition = FormStartPosition.CenterScreen;
                 box.MinimizeBox = box.MaximizeBox = box.ShowInTaskbar = false;
-                Label label = new Label { Text = text, AutoSize = true, MaximumSize = new Size(400, 0), Location = new Point(12, 16) };
+                Label label = new Label { Text = text, AutoSize = true, Location = new Point(12, 16) };
                 box.Controls.Add(label);
                 int width = Math.Max(label.PreferredSize.Width + 12, results.Length * 81) + 12;
                 int top = label.PreferredSize.Height + 32;

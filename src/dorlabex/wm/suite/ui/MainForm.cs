@@ -22,7 +22,7 @@ namespace dorlabex.wm.suite.ui
         public MainForm()
         {
             this.Text = "Διαχείριση Αποβλήτων";
-            this.Size = new Size(1400, 850);
+            this.Size = new Size(1500, 960);
             this.Modules = new TabControl { Dock = DockStyle.Fill };
             this.AddModule("Παρακολούθηση Αισθητήρων", new UcClientsMonitoringSensors());
             this.AddModule("Υλικο-Λογισμικό Αισθητήρων", new UcClientsSettingsFirmwareSensors());
@@ -44,11 +44,10 @@ namespace dorlabex.wm.suite.ui
 
         #region Methods
 
-        /// <summary>Method for adding a module in a tab of its own.</summary>
+        /// <summary>Method for adding a module, at the size of its design, in a tab of its own that scrolls.</summary>
         private void AddModule(string title, BaseModule module)
         {
-            module.Dock = DockStyle.Fill;
-            TabPage page = new TabPage(title);
+            TabPage page = new TabPage(title) { AutoScroll = true };
             page.Controls.Add(module);
             this.Modules.TabPages.Add(page);
         }
