@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using dorlabex.wm.suite.ui.Views.Components.EmployeesToursVehicles;
 using DevExpress.XtraEditors;
 using Xunit;
@@ -26,6 +27,10 @@ namespace dorlabex.wm.suite.ui.Tests
                     new[] { "Κέντρο|" + Scheduled + "|Προγραμματισμένο|3|Τύπος Πρέσσας|ΙΚΑ-1234|Mercedes", "Έκτακτο||Ολοκληρωμένο|0|Άλλο||" },
                     Ui.Rows(module, "gcAdvBndManagementEmployeeTours"));
                 Assert.Equal(new[] { "Γιάννης|Αθανασίου", "Μαρία|Κωνσταντίνου" }, Ui.Rows(module, "gcManagementEmployeeTourAllEmployers"));
+
+                // Each role that the user can pick stands for a value of its own.
+                ImageComboBoxEdit role = Ui.Field<ImageComboBoxEdit>(module, "imgCmbEdtEvtAddEditEmployeeRole");
+                Assert.Equal(new object[] { "1", "2", "3" }, role.Properties.Items.Select(item => item.Value));
             }
         }
 

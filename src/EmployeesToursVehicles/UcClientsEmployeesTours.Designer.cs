@@ -272,7 +272,7 @@ namespace dorlabex.wm.suite.ui.Views.Components.EmployeesToursVehicles
             this.imgCmbEdtEvtAddEditEmployeeRole.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Οδηγός", "1", 0),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Συνοδός Κύριος", "2", 1),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Συνοδός Δευτερεύον", "2", 2)});
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Συνοδός Δευτερεύον", "3", 2)});
             this.imgCmbEdtEvtAddEditEmployeeRole.Properties.SmallImages = this.imgCllctnEmployeeRoles;
             this.imgCmbEdtEvtAddEditEmployeeRole.Size = new System.Drawing.Size(300, 24);
             this.imgCmbEdtEvtAddEditEmployeeRole.StyleController = this.layCntrlDicomClientsGroupContainer;

@@ -3,6 +3,7 @@ namespace dorlabex.wm.suite.ui.Views.Components.Sensors
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
+    using System.Linq;
     using System.Windows.Forms;
     using dorlabex.wm.models.DTOs.Firmwares;
     using dorlabex.wm.presenter.ViewModel.Firmwares;
@@ -594,7 +595,7 @@ namespace dorlabex.wm.suite.ui.Views.Components.Sensors
             {
                 if (value)
                 {
-                    this.openFileDialogFirmwareFile.Filter = "Firmware (*.bin)|*.hex";
+                    this.openFileDialogFirmwareFile.Filter = "Firmware (*.hex)|*.hex";
                     // Single selection means FileName and SafeFileName in the FileOk handler
                     // always refer to exactly one file.
                     this.openFileDialogFirmwareFile.Multiselect = false;
@@ -648,7 +649,7 @@ namespace dorlabex.wm.suite.ui.Views.Components.Sensors
         {
             // The assigned value is ignored; any assignment, true or false, empties the result
             // panel.
-            set { this.pnlCntrlResult.Controls.Clear(); }
+            set { this.ClearResultCards(); }
         }
 
         /// <summary>  
@@ -679,13 +680,29 @@ namespace dorlabex.wm.suite.ui.Views.Components.Sensors
         {
             // Clearing first keeps the panel to a single card when uploads are reported in quick
             // succession.
-            this.pnlCntrlResult.Controls.Clear();
+            this.ClearResultCards();
             // Fill docking sizes the card to the panel, which the layout gives about 64 by 38
             // pixels.
             ucModuleItem.Dock = DockStyle.Fill;
             this.pnlCntrlResult.Controls.Add(ucModuleItem);
             // The panel is made visible here because the tick handler hides it after each display.
             this.pnlCntrlResult.Visible = true;
+        }
+
+        /// <summary>  
+        /// <para>Overview:</para>
+        /// 
+        /// <para>Method for removing the upload cards from the result panel and releasing them.</para>
+        /// </summary>
+        private void ClearResultCards()
+        {
+            // Clear only removes the cards; each is disposed too, so that its window handle is released.
+            Control[] cards = this.pnlCntrlResult.Controls.Cast<Control>().ToArray();
+            this.pnlCntrlResult.Controls.Clear();
+            foreach (Control card in cards)
+            {
+                card.Dispose();
+            }
         }
 
         #endregion
@@ -705,7 +722,7 @@ namespace dorlabex.wm.suite.ui.Views.Components.Sensors
             // rather than repeating every 1500 ms.
             this.timerUpload.Enabled = false;
             this.pnlCntrlResult.Visible = false;
-            this.pnlCntrlResult.Controls.Clear();
+            this.ClearResultCards();
             // The presenter is told only after the card is hidden and removed, so anything it
             // updates starts from an empty panel.
             this._ucFirmwareManagementPresenter.TimerUploadWasCatch();
