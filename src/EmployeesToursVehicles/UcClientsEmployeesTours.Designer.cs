@@ -222,7 +222,7 @@ namespace dorlabex.wm.suite.ui.Views.Components.EmployeesToursVehicles
             this.tgglSwtchScheduledTours.Size = new System.Drawing.Size(320, 26);
             this.tgglSwtchScheduledTours.StyleController = this.layCntrlDicomClientsGroupContainer;
             this.tgglSwtchScheduledTours.TabIndex = 27;
-            this.tgglSwtchScheduledTours.Toggled += new System.EventHandler(this.ΤgglSwtchScheduledToursToggled);
+            this.tgglSwtchScheduledTours.Toggled += new System.EventHandler(this.TgglSwtchScheduledToursToggled);
             // 
             // imgCmbEdtEvtAddEditEmployeeStatus
             // 

@@ -90,11 +90,7 @@ namespace dorlabex.wm.suite.ui.Views.Components.EmployeesToursVehicles
             this._tourManagementPresenter.UcLoadedOnDemand();
         }
 
-        /// <summary>
-        /// The first letter is a Greek capital Tau, not a Latin T. The designer subscribes with
-        /// this same spelling, so a rename must change both places.
-        /// </summary>
-        private void ΤgglSwtchScheduledToursToggled(object sender, EventArgs e)
+        private void TgglSwtchScheduledToursToggled(object sender, EventArgs e)
         {
             this._tourManagementPresenter.FetchToursByScheduledDateWasToggled();
         }
