@@ -786,7 +786,7 @@ namespace dorlabex.wm.suite.ui.Views.Components.Sensors
             this.Controls.Add(this.layCntrlClientsSensors);
             this.Name = "UcClientsMonitoringSensors";
             this.Size = new System.Drawing.Size(1728, 792);
-            this.Load += new System.EventHandler(this.UcClientsUcContainersLoad);
+            this.Load += new System.EventHandler(this.UcClientsMonitoringSensorsLoad);
             ((System.ComponentModel.ISupportInitialize)(this.layCntrlClientsSensors)).EndInit();
             this.layCntrlClientsSensors.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grpCntrlClientsSensorsGroupSensor)).EndInit();

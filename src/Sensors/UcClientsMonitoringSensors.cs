@@ -33,7 +33,7 @@ namespace dorlabex.wm.suite.ui.Views.Components.Sensors
         }
         #endregion
         #region <Events>
-        private void UcClientsUcContainersLoad(object sender, EventArgs e)
+        private void UcClientsMonitoringSensorsLoad(object sender, EventArgs e)
         {
             OnLoaded();
         }

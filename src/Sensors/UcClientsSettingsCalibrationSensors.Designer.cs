@@ -24,9 +24,9 @@ namespace dorlabex.wm.suite.ui.Views.Components.Sensors {
         #endregion
 
         #region // FORM EVENTS HANDLERS
-        private void UcClientsUcContainersLoad(object sender, System.EventArgs e) {
+        private void UcClientsSettingsCalibrationSensorsLoad(object sender, System.EventArgs e) {
             OnLoaded();
-        }  // UcClientsUcContainersLoad 
+        }  // UcClientsSettingsCalibrationSensorsLoad 
 
         private void OnLoaded() {
         } // OnLoaded
@@ -134,7 +134,7 @@ namespace dorlabex.wm.suite.ui.Views.Components.Sensors {
             this.Controls.Add(this.layCntrlClientsSensors);
             this.Name = "UcClientsSettingsCalibrationSensors";
             this.Size = new System.Drawing.Size(1365, 768);
-            this.Load += new System.EventHandler(this.UcClientsUcContainersLoad);
+            this.Load += new System.EventHandler(this.UcClientsSettingsCalibrationSensorsLoad);
             ((System.ComponentModel.ISupportInitialize)(this.layCntrlClientsSensors)).EndInit();
             this.layCntrlClientsSensors.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grpCntrlClientsSensorsGroupSensor)).EndInit();

@@ -115,7 +115,7 @@ namespace dorlabex.wm.suite.ui.Views.Components.Sensors
             this.Controls.Add(this.layCntrlClientsSensors);
             this.Name = "UcClientsSettingsCommandsSensors";
             this.Size = new System.Drawing.Size(1365, 768);
-            this.Load += new System.EventHandler(this.UcClientsUcContainersLoad);
+            this.Load += new System.EventHandler(this.UcClientsSettingsCommandsSensorsLoad);
             ((System.ComponentModel.ISupportInitialize)(this.layCntrlClientsSensors)).EndInit();
             this.layCntrlClientsSensors.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grpCntrlClientsSensorsGroupSensor)).EndInit();

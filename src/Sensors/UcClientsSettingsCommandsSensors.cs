@@ -21,7 +21,7 @@ namespace dorlabex.wm.suite.ui.Views.Components.Sensors
         /// Wired to Load in the designer under this name; renaming here without updating the
         /// designer subscription breaks the build.
         /// </summary>
-        private void UcClientsUcContainersLoad(object sender, System.EventArgs e)
+        private void UcClientsSettingsCommandsSensorsLoad(object sender, System.EventArgs e)
         {
             OnLoaded();
         }

@@ -792,7 +792,7 @@ namespace dorlabex.wm.suite.ui.Views.Components.Sensors
             this.Controls.Add(this.layCntrlClientsSensors);
             this.Name = "UcClientsSettingsFirmwareSensors";
             this.Size = new System.Drawing.Size(1365, 768);
-            this.Load += new System.EventHandler(this.UcClientsUcContainersLoad);
+            this.Load += new System.EventHandler(this.UcClientsSettingsFirmwareSensorsLoad);
             ((System.ComponentModel.ISupportInitialize)(this.layCntrlClientsSensors)).EndInit();
             this.layCntrlClientsSensors.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grpCntrlClientsSensorsGroupSensor)).EndInit();

@@ -757,7 +757,7 @@ namespace dorlabex.wm.suite.ui.Views.Components.Sensors
         /// 
         /// <para>Event on loading the User Control.</para>
         /// </summary>
-        private void UcClientsUcContainersLoad(object sender, EventArgs e)
+        private void UcClientsSettingsFirmwareSensorsLoad(object sender, EventArgs e)
         {
             // Load runs once per control instance, so the presenter gets one loaded notice per
             // instance.
