@@ -15,9 +15,9 @@ namespace dorlabex.wm.suite.ui.Views.Components.Sensors.UcFirmwares
 
         #region Component Designer generated code
 
-        private DevExpress.XtraLayout.LayoutControl layCntrlUcErrorLoginContainer;
-        private DevExpress.XtraEditors.PictureEdit pctrErrorLogin;
-        private DevExpress.XtraLayout.LayoutControlGroup layCntrlGrpUcErrorLoginContainer;
+        private DevExpress.XtraLayout.LayoutControl layCntrlUcErrorContainer;
+        private DevExpress.XtraEditors.PictureEdit pctrError;
+        private DevExpress.XtraLayout.LayoutControlGroup layCntrlGrpUcErrorContainer;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
 
         /// <summary>
@@ -46,57 +46,57 @@ namespace dorlabex.wm.suite.ui.Views.Components.Sensors.UcFirmwares
         /// </summary>
         private void InitializeComponent()
         {
-            this.layCntrlUcErrorLoginContainer = new DevExpress.XtraLayout.LayoutControl();
-            this.pctrErrorLogin = new DevExpress.XtraEditors.PictureEdit();
-            this.layCntrlGrpUcErrorLoginContainer = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layCntrlUcErrorContainer = new DevExpress.XtraLayout.LayoutControl();
+            this.pctrError = new DevExpress.XtraEditors.PictureEdit();
+            this.layCntrlGrpUcErrorContainer = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
-            ((System.ComponentModel.ISupportInitialize)(this.layCntrlUcErrorLoginContainer)).BeginInit();
-            this.layCntrlUcErrorLoginContainer.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pctrErrorLogin.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.layCntrlGrpUcErrorLoginContainer)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layCntrlUcErrorContainer)).BeginInit();
+            this.layCntrlUcErrorContainer.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pctrError.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layCntrlGrpUcErrorContainer)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
             this.SuspendLayout();
             // 
-            // layCntrlUcErrorLoginContainer
+            // layCntrlUcErrorContainer
             // 
-            this.layCntrlUcErrorLoginContainer.Controls.Add(this.pctrErrorLogin);
-            this.layCntrlUcErrorLoginContainer.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.layCntrlUcErrorLoginContainer.Location = new System.Drawing.Point(0, 0);
-            this.layCntrlUcErrorLoginContainer.Name = "layCntrlUcErrorLoginContainer";
-            this.layCntrlUcErrorLoginContainer.Root = this.layCntrlGrpUcErrorLoginContainer;
-            this.layCntrlUcErrorLoginContainer.Size = new System.Drawing.Size(60, 37);
-            this.layCntrlUcErrorLoginContainer.TabIndex = 0;
-            this.layCntrlUcErrorLoginContainer.Text = "layoutControl1";
+            this.layCntrlUcErrorContainer.Controls.Add(this.pctrError);
+            this.layCntrlUcErrorContainer.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layCntrlUcErrorContainer.Location = new System.Drawing.Point(0, 0);
+            this.layCntrlUcErrorContainer.Name = "layCntrlUcErrorContainer";
+            this.layCntrlUcErrorContainer.Root = this.layCntrlGrpUcErrorContainer;
+            this.layCntrlUcErrorContainer.Size = new System.Drawing.Size(60, 37);
+            this.layCntrlUcErrorContainer.TabIndex = 0;
+            this.layCntrlUcErrorContainer.Text = "layoutControl1";
             // 
-            // pctrErrorLogin
+            // pctrError
             // 
-            this.pctrErrorLogin.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.pctrErrorLogin.Cursor = System.Windows.Forms.Cursors.Default;
-            this.pctrErrorLogin.EditValue = global::dorlabex.wm.suite.ui.Properties.Resources.icons8_error_32;
-            this.pctrErrorLogin.Location = new System.Drawing.Point(2, 2);
-            this.pctrErrorLogin.Name = "pctrErrorLogin";
-            this.pctrErrorLogin.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.pctrErrorLogin.Properties.ErrorImageOptions.Image = global::dorlabex.wm.suite.ui.Properties.Resources.icons8_error_32;
-            this.pctrErrorLogin.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
-            this.pctrErrorLogin.Properties.ZoomPercent = 80D;
-            this.pctrErrorLogin.Size = new System.Drawing.Size(56, 33);
-            this.pctrErrorLogin.StyleController = this.layCntrlUcErrorLoginContainer;
-            this.pctrErrorLogin.TabIndex = 4;
+            this.pctrError.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.pctrError.Cursor = System.Windows.Forms.Cursors.Default;
+            this.pctrError.EditValue = global::dorlabex.wm.suite.ui.Properties.Resources.icons8_error_32;
+            this.pctrError.Location = new System.Drawing.Point(2, 2);
+            this.pctrError.Name = "pctrError";
+            this.pctrError.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pctrError.Properties.ErrorImageOptions.Image = global::dorlabex.wm.suite.ui.Properties.Resources.icons8_error_32;
+            this.pctrError.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
+            this.pctrError.Properties.ZoomPercent = 80D;
+            this.pctrError.Size = new System.Drawing.Size(56, 33);
+            this.pctrError.StyleController = this.layCntrlUcErrorContainer;
+            this.pctrError.TabIndex = 4;
             // 
-            // layCntrlGrpUcErrorLoginContainer
+            // layCntrlGrpUcErrorContainer
             // 
-            this.layCntrlGrpUcErrorLoginContainer.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
-            this.layCntrlGrpUcErrorLoginContainer.GroupBordersVisible = false;
-            this.layCntrlGrpUcErrorLoginContainer.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layCntrlGrpUcErrorContainer.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.layCntrlGrpUcErrorContainer.GroupBordersVisible = false;
+            this.layCntrlGrpUcErrorContainer.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.layoutControlItem1});
-            this.layCntrlGrpUcErrorLoginContainer.Name = "layCntrlGrpUcErrorLoginContainer";
-            this.layCntrlGrpUcErrorLoginContainer.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
-            this.layCntrlGrpUcErrorLoginContainer.Size = new System.Drawing.Size(60, 37);
-            this.layCntrlGrpUcErrorLoginContainer.TextVisible = false;
+            this.layCntrlGrpUcErrorContainer.Name = "layCntrlGrpUcErrorContainer";
+            this.layCntrlGrpUcErrorContainer.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
+            this.layCntrlGrpUcErrorContainer.Size = new System.Drawing.Size(60, 37);
+            this.layCntrlGrpUcErrorContainer.TextVisible = false;
             // 
             // layoutControlItem1
             // 
-            this.layoutControlItem1.Control = this.pctrErrorLogin;
+            this.layoutControlItem1.Control = this.pctrError;
             this.layoutControlItem1.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItem1.Name = "layoutControlItem1";
             this.layoutControlItem1.Size = new System.Drawing.Size(60, 37);
@@ -107,13 +107,13 @@ namespace dorlabex.wm.suite.ui.Views.Components.Sensors.UcFirmwares
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.layCntrlUcErrorLoginContainer);
+            this.Controls.Add(this.layCntrlUcErrorContainer);
             this.Name = "UcError";
             this.Size = new System.Drawing.Size(60, 37);
-            ((System.ComponentModel.ISupportInitialize)(this.layCntrlUcErrorLoginContainer)).EndInit();
-            this.layCntrlUcErrorLoginContainer.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.pctrErrorLogin.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.layCntrlGrpUcErrorLoginContainer)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layCntrlUcErrorContainer)).EndInit();
+            this.layCntrlUcErrorContainer.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pctrError.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layCntrlGrpUcErrorContainer)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
             this.ResumeLayout(false);
 

@@ -15,9 +15,9 @@ namespace dorlabex.wm.suite.ui.Views.Components.Sensors.UcFirmwares
 
         #region Component Designer generated code
 
-        private DevExpress.XtraLayout.LayoutControl layCntrlUcErrorLoginContainer;
-        private DevExpress.XtraEditors.PictureEdit pctrErrorLogin;
-        private DevExpress.XtraLayout.LayoutControlGroup layCntrlGrpUcErrorLoginContainer;
+        private DevExpress.XtraLayout.LayoutControl layCntrlUcSuccessContainer;
+        private DevExpress.XtraEditors.PictureEdit pctrSuccess;
+        private DevExpress.XtraLayout.LayoutControlGroup layCntrlGrpUcSuccessContainer;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
 
         /// <summary>
@@ -46,57 +46,57 @@ namespace dorlabex.wm.suite.ui.Views.Components.Sensors.UcFirmwares
         /// </summary>
         private void InitializeComponent()
         {
-            this.layCntrlUcErrorLoginContainer = new DevExpress.XtraLayout.LayoutControl();
-            this.pctrErrorLogin = new DevExpress.XtraEditors.PictureEdit();
-            this.layCntrlGrpUcErrorLoginContainer = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layCntrlUcSuccessContainer = new DevExpress.XtraLayout.LayoutControl();
+            this.pctrSuccess = new DevExpress.XtraEditors.PictureEdit();
+            this.layCntrlGrpUcSuccessContainer = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
-            ((System.ComponentModel.ISupportInitialize)(this.layCntrlUcErrorLoginContainer)).BeginInit();
-            this.layCntrlUcErrorLoginContainer.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pctrErrorLogin.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.layCntrlGrpUcErrorLoginContainer)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layCntrlUcSuccessContainer)).BeginInit();
+            this.layCntrlUcSuccessContainer.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pctrSuccess.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layCntrlGrpUcSuccessContainer)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
             this.SuspendLayout();
             // 
-            // layCntrlUcErrorLoginContainer
+            // layCntrlUcSuccessContainer
             // 
-            this.layCntrlUcErrorLoginContainer.Controls.Add(this.pctrErrorLogin);
-            this.layCntrlUcErrorLoginContainer.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.layCntrlUcErrorLoginContainer.Location = new System.Drawing.Point(0, 0);
-            this.layCntrlUcErrorLoginContainer.Name = "layCntrlUcErrorLoginContainer";
-            this.layCntrlUcErrorLoginContainer.Root = this.layCntrlGrpUcErrorLoginContainer;
-            this.layCntrlUcErrorLoginContainer.Size = new System.Drawing.Size(52, 37);
-            this.layCntrlUcErrorLoginContainer.TabIndex = 0;
-            this.layCntrlUcErrorLoginContainer.Text = "layoutControl1";
+            this.layCntrlUcSuccessContainer.Controls.Add(this.pctrSuccess);
+            this.layCntrlUcSuccessContainer.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layCntrlUcSuccessContainer.Location = new System.Drawing.Point(0, 0);
+            this.layCntrlUcSuccessContainer.Name = "layCntrlUcSuccessContainer";
+            this.layCntrlUcSuccessContainer.Root = this.layCntrlGrpUcSuccessContainer;
+            this.layCntrlUcSuccessContainer.Size = new System.Drawing.Size(52, 37);
+            this.layCntrlUcSuccessContainer.TabIndex = 0;
+            this.layCntrlUcSuccessContainer.Text = "layoutControl1";
             // 
-            // pctrErrorLogin
+            // pctrSuccess
             // 
-            this.pctrErrorLogin.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.pctrErrorLogin.Cursor = System.Windows.Forms.Cursors.Default;
-            this.pctrErrorLogin.EditValue = global::dorlabex.wm.suite.ui.Properties.Resources.icons8_ok2_32;
-            this.pctrErrorLogin.Location = new System.Drawing.Point(2, 2);
-            this.pctrErrorLogin.Name = "pctrErrorLogin";
-            this.pctrErrorLogin.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.pctrErrorLogin.Properties.ErrorImageOptions.Image = global::dorlabex.wm.suite.ui.Properties.Resources.icons8_error_32;
-            this.pctrErrorLogin.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
-            this.pctrErrorLogin.Properties.ZoomPercent = 80D;
-            this.pctrErrorLogin.Size = new System.Drawing.Size(48, 33);
-            this.pctrErrorLogin.StyleController = this.layCntrlUcErrorLoginContainer;
-            this.pctrErrorLogin.TabIndex = 4;
+            this.pctrSuccess.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.pctrSuccess.Cursor = System.Windows.Forms.Cursors.Default;
+            this.pctrSuccess.EditValue = global::dorlabex.wm.suite.ui.Properties.Resources.icons8_ok2_32;
+            this.pctrSuccess.Location = new System.Drawing.Point(2, 2);
+            this.pctrSuccess.Name = "pctrSuccess";
+            this.pctrSuccess.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pctrSuccess.Properties.ErrorImageOptions.Image = global::dorlabex.wm.suite.ui.Properties.Resources.icons8_error_32;
+            this.pctrSuccess.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
+            this.pctrSuccess.Properties.ZoomPercent = 80D;
+            this.pctrSuccess.Size = new System.Drawing.Size(48, 33);
+            this.pctrSuccess.StyleController = this.layCntrlUcSuccessContainer;
+            this.pctrSuccess.TabIndex = 4;
             // 
-            // layCntrlGrpUcErrorLoginContainer
+            // layCntrlGrpUcSuccessContainer
             // 
-            this.layCntrlGrpUcErrorLoginContainer.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
-            this.layCntrlGrpUcErrorLoginContainer.GroupBordersVisible = false;
-            this.layCntrlGrpUcErrorLoginContainer.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layCntrlGrpUcSuccessContainer.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.layCntrlGrpUcSuccessContainer.GroupBordersVisible = false;
+            this.layCntrlGrpUcSuccessContainer.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.layoutControlItem1});
-            this.layCntrlGrpUcErrorLoginContainer.Name = "layCntrlGrpUcErrorLoginContainer";
-            this.layCntrlGrpUcErrorLoginContainer.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
-            this.layCntrlGrpUcErrorLoginContainer.Size = new System.Drawing.Size(52, 37);
-            this.layCntrlGrpUcErrorLoginContainer.TextVisible = false;
+            this.layCntrlGrpUcSuccessContainer.Name = "layCntrlGrpUcSuccessContainer";
+            this.layCntrlGrpUcSuccessContainer.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
+            this.layCntrlGrpUcSuccessContainer.Size = new System.Drawing.Size(52, 37);
+            this.layCntrlGrpUcSuccessContainer.TextVisible = false;
             // 
             // layoutControlItem1
             // 
-            this.layoutControlItem1.Control = this.pctrErrorLogin;
+            this.layoutControlItem1.Control = this.pctrSuccess;
             this.layoutControlItem1.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItem1.Name = "layoutControlItem1";
             this.layoutControlItem1.Size = new System.Drawing.Size(52, 37);
@@ -107,13 +107,13 @@ namespace dorlabex.wm.suite.ui.Views.Components.Sensors.UcFirmwares
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.layCntrlUcErrorLoginContainer);
+            this.Controls.Add(this.layCntrlUcSuccessContainer);
             this.Name = "UcSuccess";
             this.Size = new System.Drawing.Size(52, 37);
-            ((System.ComponentModel.ISupportInitialize)(this.layCntrlUcErrorLoginContainer)).EndInit();
-            this.layCntrlUcErrorLoginContainer.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.pctrErrorLogin.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.layCntrlGrpUcErrorLoginContainer)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layCntrlUcSuccessContainer)).EndInit();
+            this.layCntrlUcSuccessContainer.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pctrSuccess.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layCntrlGrpUcSuccessContainer)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
             this.ResumeLayout(false);
 
